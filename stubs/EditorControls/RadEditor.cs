@@ -5,25 +5,19 @@ using System.Web.UI;
 
 namespace EditorControls {
     public class RadEditor : Control {
-        private readonly FileBrowserDialog imageManager = new FileBrowserDialog();
-        private readonly FileBrowserDialog documentManager = new FileBrowserDialog();
-        private readonly FileBrowserDialog flashManager = new FileBrowserDialog();
-        private readonly FileBrowserDialog mediaManager = new FileBrowserDialog();
-        private readonly FileBrowserDialog templateManager = new FileBrowserDialog();
-
-        public FileBrowserDialog ImageManager { get { return imageManager; } }
-        public FileBrowserDialog DocumentManager { get { return documentManager; } }
-        public FileBrowserDialog FlashManager { get { return flashManager; } }
-        public FileBrowserDialog MediaManager { get { return mediaManager; } }
-        public FileBrowserDialog TemplateManager { get { return templateManager; } }
+        public FileBrowserDialog ImageManager { get; } = new FileBrowserDialog();
+        public FileBrowserDialog DocumentManager { get; } = new FileBrowserDialog();
+        public FileBrowserDialog FlashManager { get; } = new FileBrowserDialog();
+        public FileBrowserDialog MediaManager { get; } = new FileBrowserDialog();
+        public FileBrowserDialog TemplateManager { get; } = new FileBrowserDialog();
 
         protected override void Render(HtmlTextWriter writer) {
             writer.Write("<div id=\"" + ClientID + "\"><textarea name=\"" + UniqueID + "\"></textarea><dl>");
-            RenderDialog(writer, "ImageManager", imageManager);
-            RenderDialog(writer, "DocumentManager", documentManager);
-            RenderDialog(writer, "FlashManager", flashManager);
-            RenderDialog(writer, "MediaManager", mediaManager);
-            RenderDialog(writer, "TemplateManager", templateManager);
+            RenderDialog(writer, "ImageManager", ImageManager);
+            RenderDialog(writer, "DocumentManager", DocumentManager);
+            RenderDialog(writer, "FlashManager", FlashManager);
+            RenderDialog(writer, "MediaManager", MediaManager);
+            RenderDialog(writer, "TemplateManager", TemplateManager);
             writer.Write("</dl></div>");
         }
 
