@@ -37,7 +37,7 @@ namespace Resources.RadEditor {
         }
         
         /// <summary>
-        ///   Overrides the current thread's CurrentCulture property for all
+        ///   Overrides the current thread's CurrentUICulture property for all
         ///   resource lookups using this strongly typed resource class.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
